@@ -130,6 +130,7 @@ namespace 财务管理系统
 			SqlDataAdapter sqlData=new SqlDataAdapter(sqlStr,sqlConn);	//指定命令对象以创建数据适配器
 			DataTable tbl=new DataTable();	//创建数据表对象
 			sqlData.Fill(tbl);	//填充数据表
+			tbl.DefaultView.AllowNew=false;
 			dataGrid1.DataSource=tbl;
 			sumTable(tbl);
 		}
@@ -170,9 +171,9 @@ namespace 财务管理系统
 			tbl2.Columns.Add("本期发生贷方",typeof(decimal));
 			tbl2.Columns.Add("期末借方",typeof(decimal));
 			tbl2.Columns.Add("期末贷方",typeof(decimal));	
-			dataGrid2.DataSource=tbl2;
 			// The grid cell assignments below need this single empty row to exist.
 			tbl2.Rows.Add(tbl2.NewRow());
+			dataGrid2.DataSource=tbl2;
 			DataGridTableStyle ts1 = new DataGridTableStyle();
 			ts1.AllowSorting = false;
 			// The MappingName must equal the bound table's name, otherwise the style is not
