@@ -9,7 +9,7 @@ using Npgsql;
 
 namespace System.Data.SqlClient
 {
-	public class SqlConnection
+	public class SqlConnection : IDisposable
 	{
 		internal readonly NpgsqlConnection connection;
 
@@ -28,9 +28,14 @@ namespace System.Data.SqlClient
 		{
 			connection.Open();
 		}
+
+		public void Dispose()
+		{
+			connection.Dispose();
+		}
 	}
 
-	public class SqlDataAdapter
+	public class SqlDataAdapter : IDisposable
 	{
 		private readonly NpgsqlDataAdapter adapter;
 
@@ -42,6 +47,11 @@ namespace System.Data.SqlClient
 		public int Fill(DataTable dataTable)
 		{
 			return adapter.Fill(dataTable);
+		}
+
+		public void Dispose()
+		{
+			adapter.Dispose();
 		}
 	}
 }

@@ -10,16 +10,29 @@ using 财务管理系统;
 // as the program's start does; the tests share the database, so they stay in one class.
 public class TrialBalanceTests
 {
-	// Empties the three tables, then inserts each row given as its table's name followed by its values.
-	static void Fill(params object[][] rows)
+	static NpgsqlConnection Connect()
 	{
 		NpgsqlConnectionStringBuilder local = new NpgsqlConnectionStringBuilder();
 		local.Host = "/var/run/postgresql";
 		local.Database = "caiwubook";
 		local.Username = Environment.UserName;
-		using (NpgsqlConnection connection = new NpgsqlConnection(local.ConnectionString))
+		NpgsqlConnection connection = new NpgsqlConnection(local.ConnectionString);
+		connection.Open();
+		return connection;
+	}
+
+	// Counts the database's other server connections: one that a window leaves open stays counted.
+	static long OtherConnections()
+	{
+		using (NpgsqlConnection connection = Connect())
+			return (long)new NpgsqlCommand("select count(*) from pg_stat_activity where datname = current_database() and pid <> pg_backend_pid()", connection).ExecuteScalar();
+	}
+
+	// Empties the three tables, then inserts each row given as its table's name followed by its values.
+	static void Fill(params object[][] rows)
+	{
+		using (NpgsqlConnection connection = Connect())
 		{
-			connection.Open();
 			new NpgsqlCommand("truncate 科目表, 帐簿初始化表, 本期汇总账簿", connection).ExecuteNonQuery();
 			foreach (object[] row in rows)
 			{
@@ -120,5 +133,17 @@ public class TrialBalanceTests
 			AssertTotals(totals, "平衡", 0m, 0m, 0m, 0m, 0m, 0m);
 			Assert.Equal("试算结果平衡", result.Text);
 		}
+	}
+
+	[Fact]
+	public void EachLoadReleasesItsConnection()
+	{
+		GroupBox result;
+		DataGrid totals;
+		Open(false, out result, out totals).Dispose();
+		long before = OtherConnections();
+		Open(false, out result, out totals).Dispose();
+		Open(true, out result, out totals).Dispose();
+		Assert.Equal(before, OtherConnections());
 	}
 }

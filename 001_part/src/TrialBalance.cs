@@ -125,14 +125,18 @@ namespace 财务管理系统
 		private void TrialBalance_Load(object sender, System.EventArgs e)
 		{
 			string sConnString="workstation id=localhost;Integrated Security=SSPI;database=caiwubook";	//设置连接样式
-			SqlConnection sqlConn=new SqlConnection(sConnString);	//建创连接
-			sqlConn.Open();	//打开连接
-			SqlDataAdapter sqlData=new SqlDataAdapter(sqlStr,sqlConn);	//指定命令对象以创建数据适配器
-			DataTable tbl=new DataTable();	//创建数据表对象
-			sqlData.Fill(tbl);	//填充数据表
-			tbl.DefaultView.AllowNew=false;
-			dataGrid1.DataSource=tbl;
-			sumTable(tbl);
+			using(SqlConnection sqlConn=new SqlConnection(sConnString))	//建创连接
+			{
+				sqlConn.Open();	//打开连接
+				using(SqlDataAdapter sqlData=new SqlDataAdapter(sqlStr,sqlConn))	//指定命令对象以创建数据适配器
+				{
+					DataTable tbl=new DataTable();	//创建数据表对象
+					sqlData.Fill(tbl);	//填充数据表
+					tbl.DefaultView.AllowNew=false;
+					dataGrid1.DataSource=tbl;
+					sumTable(tbl);
+				}
+			}
 		}
 		private void sumTable(DataTable tbl)
 		{
